@@ -136,7 +136,7 @@ namespace MENU
             this.平局分布各列ToolStripMenuItem.Tag = "5";
             // Again the Text and Tag decide what the user sees and what is reported; the field
             // name does not.
-            this.平局分布各列ToolStripMenuItem.Text = "平局分布各行(&N)";
+            this.平局分布各列ToolStripMenuItem.Text = "平均分布各行(&N)";
             this.平局分布各列ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 平均分布各列ToolStripMenuItem
@@ -203,10 +203,11 @@ namespace MENU
             this.固定列宽pToolStripMenuItem});
             this.自动调整ToolStripMenuItem1.Name = "自动调整ToolStripMenuItem1";
             this.自动调整ToolStripMenuItem1.Size = new System.Drawing.Size(184, 22);
-            // This item is given Tag "11" but no Click handler is attached to it. Selecting it
-            // opens its submenu and never reaches MenuItem_Click.
+            // The parent carries Tag "11" and the shared handler, so a click on it reports 11, apart
+            // from its children.
             this.自动调整ToolStripMenuItem1.Tag = "11";
             this.自动调整ToolStripMenuItem1.Text = "自动调整(&A)";
+            this.自动调整ToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 根据内容调整表格FToolStripMenuItem
             // 
