@@ -49,13 +49,13 @@ namespace CMAIN.Tests
         }
 
         [Fact]
-        public void FileMenuReportsSendToEntriesAndIgnoresUntagged()
+        public void FileMenuReportsSendToAndPinEntries()
         {
             ContextMenuStrip menu = this.Menu("fileLabel");
             Assert.NotNull(Item(menu.Items, "memoryStickIToolStripMenuItem").Image);
             Assert.Equal("1105  Memory Stick(I:)", this.Click(menu, "memoryStickIToolStripMenuItem"));
             Assert.Equal("11  发送到(&N)", this.Click(menu, "toolStripMenuItem5"));
-            Assert.Equal("11  发送到(&N)", this.Click(menu, "toolStripMenuItem3"));
+            Assert.Equal("18  附到[开始]菜单(&I)", this.Click(menu, "toolStripMenuItem3"));
         }
 
         [Fact]

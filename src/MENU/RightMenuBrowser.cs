@@ -19,8 +19,9 @@ namespace MENU
 
         /// <summary>
         /// Builds every entry of this menu. Tags "1" to "17" go to top-level entries in display
-        /// order, and "1101" to "1106" go to the send-to sub-entries. A new entry needs an unused
-        /// tag and the same Click wiring, or the shared handler cannot tell it apart.
+        /// order, except the pin entry, which has "18". "1101" to "1106" go to the send-to
+        /// sub-entries. A new entry needs an unused tag and the same Click wiring, or the shared
+        /// handler cannot tell it apart.
         /// </summary>
         protected override void init1()
         {
@@ -184,7 +185,9 @@ namespace MENU
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem3.Padding = new System.Windows.Forms.Padding(0);
             this.toolStripMenuItem3.Size = new System.Drawing.Size(256, 20);
+            this.toolStripMenuItem3.Tag = "18";
             this.toolStripMenuItem3.Text = "附到[开始]菜单(&I)";
+            this.toolStripMenuItem3.Click += new System.EventHandler(MenuItem_Click);
             // 
             // 打开方式ToolStripMenuItem
             // 
