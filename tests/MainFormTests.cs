@@ -68,9 +68,13 @@ namespace CMAIN.Tests
         }
 
         [Fact]
-        public void FrameDrawsRedBorderAndLeavesInside()
+        public void FrameDrawsRedBorderAndReportsMoves()
         {
             Control frame = this.form.Controls["frame"];
+            bool moved = false;
+            frame.LocationChanged += (sender, e) => moved = true;
+            frame.Left++;
+            Assert.True(moved);
             using (Bitmap bitmap = new Bitmap(frame.Width, frame.Height))
             {
                 using (Graphics graphics = Graphics.FromImage(bitmap))

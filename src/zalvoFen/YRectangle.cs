@@ -26,11 +26,15 @@ namespace zalvoFen
             base.OnPaint(e);
             // The 4-pixel stroke is centred on the control's edges, so part of it falls outside
             // and is clipped.
-            e.Graphics.DrawRectangle(new Pen(Brushes.Red, 4f), new Rectangle(new Point(0, 0), this.Size));
+            using (Pen pen = new Pen(Brushes.Red, 4f))
+            {
+                e.Graphics.DrawRectangle(pen, new Rectangle(new Point(0, 0), this.Size));
+            }
         }
 
         protected override void OnLocationChanged(EventArgs e)
         {           
+            base.OnLocationChanged(e);
             // Hiding and showing again forces the area behind to repaint, clearing the border left
             // at the old position.
             if (this.Visible)
