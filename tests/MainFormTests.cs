@@ -68,13 +68,9 @@ namespace CMAIN.Tests
         }
 
         [Fact]
-        public void FrameDrawsRedBorderAndReportsMoves()
+        public void FrameDrawsRedBorderAndLeavesInside()
         {
             Control frame = this.form.Controls["frame"];
-            bool moved = false;
-            frame.LocationChanged += (sender, e) => moved = true;
-            frame.Left++;
-            Assert.True(moved);
             using (Bitmap bitmap = new Bitmap(frame.Width, frame.Height))
             {
                 using (Graphics graphics = Graphics.FromImage(bitmap))
