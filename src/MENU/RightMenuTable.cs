@@ -17,13 +17,9 @@ namespace MENU
         private ToolStripMenuItem 剪切ToolStripMenuItem1;
         private ToolStripMenuItem 复制ToolStripMenuItem1;
         private ToolStripMenuItem 粘贴ToolStripMenuItem1;
-        /// <summary>
-        /// This field holds a ToolStripSeparator, not a menu item. It gets no Tag and no Click
-        /// handler.
-        /// </summary>
-        private ToolStripSeparator 合并单元格ToolStripMenuItem;
-        private ToolStripMenuItem 平局分布各行ToolStripMenuItem;
-        private ToolStripMenuItem 平局分布各列ToolStripMenuItem;
+        private ToolStripSeparator toolStripSeparator1;
+        private ToolStripMenuItem 合并单元格ToolStripMenuItem;
+        private ToolStripMenuItem 平均分布各行ToolStripMenuItem;
         private ToolStripMenuItem 平均分布各列ToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem6;
         private ToolStripMenuItem 绘制表格ToolStripMenuItem;
@@ -64,9 +60,9 @@ namespace MENU
             this.剪切ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.复制ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.粘贴ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.合并单元格ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
-            this.平局分布各行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.平局分布各列ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.合并单元格ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.平均分布各行ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.平均分布各列ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripSeparator();
             this.绘制表格ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -111,33 +107,29 @@ namespace MENU
             this.粘贴ToolStripMenuItem1.Text = "粘贴(&P)";
             this.粘贴ToolStripMenuItem1.Click += new System.EventHandler(this.MenuItem_Click);
             // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            // Separators here are 6 pixels high and 181 wide, against 184 for command items.
+            this.toolStripSeparator1.Size = new System.Drawing.Size(181, 6);
+            // 
             // 合并单元格ToolStripMenuItem
             // 
+            this.合并单元格ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("M")));
             this.合并单元格ToolStripMenuItem.Name = "合并单元格ToolStripMenuItem";
-            // Separators here are 6 pixels high and 181 wide, against 184 for command items.
-            this.合并单元格ToolStripMenuItem.Size = new System.Drawing.Size(181, 6);
+            this.合并单元格ToolStripMenuItem.Size = new System.Drawing.Size(184, 22);
+            this.合并单元格ToolStripMenuItem.Tag = "4";
+            this.合并单元格ToolStripMenuItem.Text = "合并单元格(&M)";
+            this.合并单元格ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
-            // 平局分布各行ToolStripMenuItem
+            // 平均分布各行ToolStripMenuItem
             // 
-            this.平局分布各行ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("M")));
-            this.平局分布各行ToolStripMenuItem.Name = "平局分布各行ToolStripMenuItem";
-            this.平局分布各行ToolStripMenuItem.Size = new System.Drawing.Size(184, 22);
-            this.平局分布各行ToolStripMenuItem.Tag = "4";
-            this.平局分布各行ToolStripMenuItem.Text = "合并单元格(&M)";
-            // The field name and the displayed text differ on this item. Behaviour follows Tag "4"
-            // and Text, not the field name.
-            this.平局分布各行ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
-            // 
-            // 平局分布各列ToolStripMenuItem
-            // 
-            this.平局分布各列ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("N")));
-            this.平局分布各列ToolStripMenuItem.Name = "平局分布各列ToolStripMenuItem";
-            this.平局分布各列ToolStripMenuItem.Size = new System.Drawing.Size(184, 22);
-            this.平局分布各列ToolStripMenuItem.Tag = "5";
-            // Again the Text and Tag decide what the user sees and what is reported; the field
-            // name does not.
-            this.平局分布各列ToolStripMenuItem.Text = "平均分布各行(&N)";
-            this.平局分布各列ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
+            this.平均分布各行ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("N")));
+            this.平均分布各行ToolStripMenuItem.Name = "平均分布各行ToolStripMenuItem";
+            this.平均分布各行ToolStripMenuItem.Size = new System.Drawing.Size(184, 22);
+            this.平均分布各行ToolStripMenuItem.Tag = "5";
+            this.平均分布各行ToolStripMenuItem.Text = "平均分布各行(&N)";
+            this.平均分布各行ToolStripMenuItem.Click += new System.EventHandler(this.MenuItem_Click);
             // 
             // 平均分布各列ToolStripMenuItem
             // 
@@ -265,9 +257,9 @@ namespace MENU
             this.剪切ToolStripMenuItem1,
             this.复制ToolStripMenuItem1,
             this.粘贴ToolStripMenuItem1,
+            this.toolStripSeparator1,
             this.合并单元格ToolStripMenuItem,
-            this.平局分布各行ToolStripMenuItem,
-            this.平局分布各列ToolStripMenuItem,
+            this.平均分布各行ToolStripMenuItem,
             this.平均分布各列ToolStripMenuItem,
             this.toolStripMenuItem6,
             this.绘制表格ToolStripMenuItem,
