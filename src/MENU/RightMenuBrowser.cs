@@ -37,11 +37,11 @@ namespace MENU
             this.压缩并ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.压缩到ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.打开方式ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.打开方式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.瑞星杀毒软件ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ｕToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.发送到ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
             this.我的文档ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.桌面快捷方式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -49,12 +49,12 @@ namespace MENU
             this.dVDRAM驱动器HToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.memoryStickIToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sDMMCJToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.剪切ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
-            this.复制ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.剪切ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
-            this.创建快捷方式ToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.创建快捷方式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.删除ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.重命名ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripSeparator();
             this.属性RToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -78,18 +78,18 @@ namespace MENU
             this.压缩并ToolStripMenuItem,
             this.压缩到ToolStripMenuItem,
             this.toolStripMenuItem3,
+            this.toolStripSeparator1,
             this.打开方式ToolStripMenuItem,
             this.瑞星杀毒软件ToolStripMenuItem,
-            this.ｕToolStripMenuItem1,
             this.toolStripMenuItem4,
-            this.发送到ToolStripMenuItem,
+            this.toolStripSeparator2,
             this.toolStripMenuItem5,
+            this.toolStripSeparator3,
             this.剪切ToolStripMenuItem,
-            this.复制ToolStripMenuItem,
             this.toolStripMenuItem6,
+            this.toolStripSeparator4,
             this.创建快捷方式ToolStripMenuItem,
             this.删除ToolStripMenuItem,
-            this.重命名ToolStripMenuItem,
             this.toolStripMenuItem7,
             this.toolStripMenuItem8,
             this.属性RToolStripMenuItem});
@@ -189,33 +189,30 @@ namespace MENU
             this.toolStripMenuItem3.Text = "附到[开始]菜单(&I)";
             this.toolStripMenuItem3.Click += new System.EventHandler(MenuItem_Click);
             // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            // A separator has no Tag and no handler and only takes 6 px of height.
+            this.toolStripSeparator1.Size = new System.Drawing.Size(246, 6);
+            // 
             // 打开方式ToolStripMenuItem
             // 
             this.打开方式ToolStripMenuItem.Name = "打开方式ToolStripMenuItem";
-            // This is a separator despite its field name. It has no Tag and no handler and only
-            // takes 6 px of height.
-            this.打开方式ToolStripMenuItem.Size = new System.Drawing.Size(246, 6);
+            this.打开方式ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
+            this.打开方式ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
+            this.打开方式ToolStripMenuItem.Tag = "8";
+            this.打开方式ToolStripMenuItem.Text = "打开方式(&H)...";
+            this.打开方式ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
             // 
             // 瑞星杀毒软件ToolStripMenuItem
             // 
+            this.瑞星杀毒软件ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("瑞星杀毒软件ToolStripMenuItem.Image")));
             this.瑞星杀毒软件ToolStripMenuItem.Name = "瑞星杀毒软件ToolStripMenuItem";
             this.瑞星杀毒软件ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.瑞星杀毒软件ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
-            this.瑞星杀毒软件ToolStripMenuItem.Tag = "8";
-            this.瑞星杀毒软件ToolStripMenuItem.Text = "打开方式(&H)...";
+            this.瑞星杀毒软件ToolStripMenuItem.Tag = "9";
+            this.瑞星杀毒软件ToolStripMenuItem.Text = "瑞星杀毒软件";
             this.瑞星杀毒软件ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
-            // 
-            // ｕToolStripMenuItem1
-            // 
-            this.ｕToolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("ｕToolStripMenuItem1.Image")));
-            // This field holds the entry tagged "9". Go by the caption and tag rather than the
-            // field name.
-            this.ｕToolStripMenuItem1.Name = "ｕToolStripMenuItem1";
-            this.ｕToolStripMenuItem1.Padding = new System.Windows.Forms.Padding(0);
-            this.ｕToolStripMenuItem1.Size = new System.Drawing.Size(256, 20);
-            this.ｕToolStripMenuItem1.Tag = "9";
-            this.ｕToolStripMenuItem1.Text = "瑞星杀毒软件";
-            this.ｕToolStripMenuItem1.Click += new System.EventHandler(MenuItem_Click);
             // 
             // toolStripMenuItem4
             // 
@@ -227,10 +224,10 @@ namespace MENU
             this.toolStripMenuItem4.Text = "&UltraEdit";
             this.toolStripMenuItem4.Click += new System.EventHandler(MenuItem_Click);
             // 
-            // 发送到ToolStripMenuItem
+            // toolStripSeparator2
             // 
-            this.发送到ToolStripMenuItem.Name = "发送到ToolStripMenuItem";
-            this.发送到ToolStripMenuItem.Size = new System.Drawing.Size(246, 6);
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(246, 6);
             // 
             // toolStripMenuItem5
             // 
@@ -323,19 +320,19 @@ namespace MENU
             this.sDMMCJToolStripMenuItem.Text = "SD/MMC(J:)";
             this.sDMMCJToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
             // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(246, 6);
+            // 
             // 剪切ToolStripMenuItem
             // 
             this.剪切ToolStripMenuItem.Name = "剪切ToolStripMenuItem";
-            this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(246, 6);
-            // 
-            // 复制ToolStripMenuItem
-            // 
-            this.复制ToolStripMenuItem.Name = "复制ToolStripMenuItem";
-            this.复制ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
-            this.复制ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
-            this.复制ToolStripMenuItem.Tag = "12";
-            this.复制ToolStripMenuItem.Text = "剪切(&T)";
-            this.复制ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
+            this.剪切ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
+            this.剪切ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
+            this.剪切ToolStripMenuItem.Tag = "12";
+            this.剪切ToolStripMenuItem.Text = "剪切(&T)";
+            this.剪切ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
             // 
             // toolStripMenuItem6
             // 
@@ -346,28 +343,28 @@ namespace MENU
             this.toolStripMenuItem6.Text = "复制(&C)";
             this.toolStripMenuItem6.Click += new System.EventHandler(MenuItem_Click);
             // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(246, 6);
+            // 
             // 创建快捷方式ToolStripMenuItem
             // 
             this.创建快捷方式ToolStripMenuItem.Name = "创建快捷方式ToolStripMenuItem";
-            this.创建快捷方式ToolStripMenuItem.Size = new System.Drawing.Size(246, 6);
+            this.创建快捷方式ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
+            this.创建快捷方式ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
+            this.创建快捷方式ToolStripMenuItem.Tag = "14";
+            this.创建快捷方式ToolStripMenuItem.Text = "创建快捷方式(&S)";
+            this.创建快捷方式ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
             // 
             // 删除ToolStripMenuItem
             // 
             this.删除ToolStripMenuItem.Name = "删除ToolStripMenuItem";
             this.删除ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
             this.删除ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
-            this.删除ToolStripMenuItem.Tag = "14";
-            this.删除ToolStripMenuItem.Text = "创建快捷方式(&S)";
+            this.删除ToolStripMenuItem.Tag = "15";
+            this.删除ToolStripMenuItem.Text = "删除(&D)";
             this.删除ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
-            // 
-            // 重命名ToolStripMenuItem
-            // 
-            this.重命名ToolStripMenuItem.Name = "重命名ToolStripMenuItem";
-            this.重命名ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
-            this.重命名ToolStripMenuItem.Size = new System.Drawing.Size(256, 20);
-            this.重命名ToolStripMenuItem.Tag = "15";
-            this.重命名ToolStripMenuItem.Text = "删除(&D)";
-            this.重命名ToolStripMenuItem.Click += new System.EventHandler(MenuItem_Click);
             // 
             // toolStripMenuItem7
             // 
@@ -411,8 +408,7 @@ namespace MENU
         }
 
         /// <summary>
-        /// The fields are declared with their concrete types. Five of them are ToolStripSeparator
-        /// even though their names read like menu entries.
+        /// The fields are declared with their concrete types. Five of them are ToolStripSeparator.
         /// </summary>
         private System.Windows.Forms.ToolStripMenuItem 打开ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
@@ -422,19 +418,19 @@ namespace MENU
         private System.Windows.Forms.ToolStripMenuItem 压缩并ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 压缩到ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem 打开方式ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 瑞星杀毒软件ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ｕToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
-        private System.Windows.Forms.ToolStripMenuItem 复制ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 剪切ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem 创建快捷方式ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 删除ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 重命名ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-        private System.Windows.Forms.ToolStripSeparator 打开方式ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator 发送到ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator 剪切ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator 创建快捷方式ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem 属性RToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 我的文档ToolStripMenuItem;
