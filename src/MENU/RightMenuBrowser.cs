@@ -65,7 +65,7 @@ namespace MENU
             this.AutoSize = false;
             // Near-white background. The send-to sub-entries repeat this colour on themselves,
             // because their dropdown is a separate strip that does not take this value.
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             // The order of this array is the on-screen order. The separators sit between the
             // groups: open/compress, open-with, send-to, cut/copy, shortcut/delete/rename, and
             // properties.
@@ -101,7 +101,7 @@ namespace MENU
             // 
             // 打开ToolStripMenuItem
             // 
-            this.打开ToolStripMenuItem.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.打开ToolStripMenuItem.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
             // Charset 134 on the font in the line above selects the GB2312 code page, so the
             // Chinese captions render in that font. Bold marks this as the default entry, as in an
             // explorer menu.
@@ -249,7 +249,7 @@ namespace MENU
             // 
             // 我的文档ToolStripMenuItem
             // 
-            this.我的文档ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.我的文档ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.我的文档ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("我的文档ToolStripMenuItem.Image")));
             this.我的文档ToolStripMenuItem.Name = "我的文档ToolStripMenuItem";
             this.我的文档ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
@@ -265,7 +265,7 @@ namespace MENU
             // 
             // 桌面快捷方式ToolStripMenuItem
             // 
-            this.桌面快捷方式ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.桌面快捷方式ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.桌面快捷方式ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("桌面快捷方式ToolStripMenuItem.Image")));
             this.桌面快捷方式ToolStripMenuItem.Name = "桌面快捷方式ToolStripMenuItem";
             this.桌面快捷方式ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
@@ -276,7 +276,7 @@ namespace MENU
             // 
             // 邮件接受者ToolStripMenuItem
             // 
-            this.邮件接受者ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.邮件接受者ToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.邮件接受者ToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("邮件接受者ToolStripMenuItem.Image")));
             this.邮件接受者ToolStripMenuItem.Name = "邮件接受者ToolStripMenuItem";
             this.邮件接受者ToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
@@ -287,7 +287,7 @@ namespace MENU
             // 
             // dVDRAM驱动器HToolStripMenuItem
             // 
-            this.dVDRAM驱动器HToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.dVDRAM驱动器HToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.dVDRAM驱动器HToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("dVDRAM驱动器HToolStripMenuItem.Image")));
             this.dVDRAM驱动器HToolStripMenuItem.Name = "dVDRAM驱动器HToolStripMenuItem";
             this.dVDRAM驱动器HToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
@@ -300,7 +300,7 @@ namespace MENU
             // 
             // memoryStickIToolStripMenuItem
             // 
-            this.memoryStickIToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.memoryStickIToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.memoryStickIToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("memoryStickIToolStripMenuItem.Image")));
             this.memoryStickIToolStripMenuItem.Name = "memoryStickIToolStripMenuItem";
             this.memoryStickIToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);
@@ -311,7 +311,7 @@ namespace MENU
             // 
             // sDMMCJToolStripMenuItem
             // 
-            this.sDMMCJToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.sDMMCJToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.sDMMCJToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("sDMMCJToolStripMenuItem.Image")));
             this.sDMMCJToolStripMenuItem.Name = "sDMMCJToolStripMenuItem";
             this.sDMMCJToolStripMenuItem.Padding = new System.Windows.Forms.Padding(0);

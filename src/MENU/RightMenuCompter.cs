@@ -66,7 +66,7 @@ namespace MENU
             // With AutoSize on, the explicit Size set below can be recalculated from the items.
             this.AutoSize = true;
             // Sets an off-white background of 255, 254, 251 in place of the default menu colour.
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(254)))), ((int)(((byte)(251)))));
+            this.BackColor = System.Drawing.Color.FromArgb(255, 254, 251);
             this.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.打开ToolStripMenuItem,
             this.资源管理器ToolStripMenuItem,
@@ -94,7 +94,7 @@ namespace MENU
             // 
             // 打开ToolStripMenuItem
             // 
-            this.打开ToolStripMenuItem.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.打开ToolStripMenuItem.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
             this.打开ToolStripMenuItem.Name = "打开ToolStripMenuItem";
             // Padding of zero together with a height of 20 gives these rows a tighter spacing than
             // the default 22-pixel height.
